@@ -2,12 +2,6 @@ using System.Collections.Generic;
 
 namespace Ledger
 {
-    //account types
-    public enum AccountType
-    {
-        Checking, Savings, Debt, ERROR = 3
-    }
-
     //can be used to keep track of balances, as well as to see transactions associated with these accounts
     public class Account
     {

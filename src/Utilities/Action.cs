@@ -3,11 +3,6 @@ using System.Collections.Generic;
 
 namespace Utilities
 {
-    public enum ActionType
-    {
-        Add, Edit, Delete, ERROR
-    }
-
     //defines each action that occurs in program. each action contains certain field values
     public class Action
     {

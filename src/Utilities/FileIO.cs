@@ -263,6 +263,7 @@ namespace Utilities
         public static MonthPlan ReadMonthDepricated(Months _month)
         {
             MonthPlan _monthPlan = new MonthPlan();
+            _monthPlan.Month = _month;
 
             using (StreamReader _file = File.OpenText(MonthFilePath(_month.ToString())))
             {
@@ -295,7 +296,7 @@ namespace Utilities
                         // the ids from the old file are not kept.
                         uint _id = Transactions.Ids;
                         Account _toAccount = Accounts.DefaultAccount;
-                        Account _fromAccount = null;
+                        Account _fromAccount = Accounts.DefaultOutboundAccount;
 
                         Transaction _transaction = new Transaction(_id, _amount, _details, expenseCategory, _date, _toAccount, _fromAccount);
 
