@@ -128,14 +128,14 @@ namespace BudgetTracker.Tests
                 Assert.Equal(ActionType.Add, add.ActionType);
                 Assert.Equal("Transaction", add.ObjectType);
                 Assert.Equal(food.Id.ToString(), add.ObjectId);
-                Assert.Equal("03/14/2026", add.Changes["Date"].To.Trim());
+                Assert.Equal("2026/03/14", add.Changes["Date"].To.Trim());
                 Assert.Equal("Lunch", add.Changes["Details"].To.Trim());
                 Utilities.Action edit = Logs.ChangeLog[1];
                 Assert.Equal(ActionType.Edit, edit.ActionType);
                 Assert.Equal("Rent", edit.ObjectId);
                 Assert.Equal(new[] { "Budget", "Due Date" }, edit.Changes.Keys);
-                Assert.Equal("03/03/2026", edit.Changes["Due Date"].From.Trim());
-                Assert.Equal("03/05/2026", edit.Changes["Due Date"].To.Trim());
+                Assert.Equal("2026/03/03", edit.Changes["Due Date"].From.Trim());
+                Assert.Equal("2026/03/05", edit.Changes["Due Date"].To.Trim());
             }
         }
 
@@ -146,8 +146,8 @@ namespace BudgetTracker.Tests
             {
                 List<string> lines = new List<string> { "3000", "120", "2880" };
                 lines.Add("Food:2:300");
-                lines.Add("03/04/2026,100.50,Market");
-                lines.Add("03/09/2026,19.50,Bakery");
+                lines.Add("2026/03/04,100.50,Market");
+                lines.Add("2026/03/09,19.50,Bakery");
                 for (int i = 2; i <= 8; i++)
                     lines.Add("Category " + i + ":0:0");
                 lines.Add(new Bill(new Date(new DateTime(2026, 4, 1)), "Rent", 900).ToLineItem());
@@ -177,11 +177,12 @@ namespace BudgetTracker.Tests
             Assert.Equal(shown, days.Select(Dates.CardinalDayNumber));
             Assert.Equal(days, shown.Select(Dates.CardinalDayToInt));
 
-            // the grid sorts by date, not by text: December of one year comes before January of the next
+            // a grid date sorts by date, both read back and as text: December of one year comes
+            // before January of the next
             string december = Dates.GridItem(new Date(new DateTime(2025, 12, 1)));
             string january = Dates.GridItem(new Date(new DateTime(2026, 1, 5)));
             Assert.True(Dates.FromGritItem(december) < Dates.FromGritItem(january));
-            Assert.Equal("12/01/2025", new Date(december).ToString());
+            Assert.True(string.CompareOrdinal(december, january) < 0);
         }
 
         [Fact]

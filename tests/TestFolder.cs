@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Ledger;
 using Utilities;
 using Xunit;
@@ -11,7 +12,8 @@ namespace BudgetTracker.Tests
 {
     /// <summary>
     /// A temporary working folder for one test, with the model's static classes set up afresh.
-    /// With shipped data, the data folders beside the test assembly are copied into it.
+    /// With shipped data, the data folders beside the test assembly are copied into it, and the
+    /// static classes are left for the program to set up.
     /// </summary>
     public sealed class TestFolder : IDisposable
     {
@@ -23,7 +25,7 @@ namespace BudgetTracker.Tests
             Directory.CreateDirectory(folder);
             if (_shippedData)
             {
-                foreach (string data in new[] { "YearData", "Logs", "Data" })
+                foreach (string data in new[] { "YearData", "Logs" })
                     Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, data), Path.Combine(folder, data));
             }
             else
@@ -34,10 +36,20 @@ namespace BudgetTracker.Tests
             }
             Directory.SetCurrentDirectory(folder);
 
-            Transactions.Initialize();
-            Bills.Initialize();
-            Accounts.SetAccountTypeVariables();
-            Accounts.Initialize();
+            if (_shippedData)
+            {
+                // a program starts with the model's static classes as a new process has them
+                foreach (Type type in new[] { typeof(Transactions), typeof(Bills), typeof(Accounts) })
+                    foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.NonPublic))
+                        field.SetValue(null, field.FieldType.IsValueType ? Activator.CreateInstance(field.FieldType) : null);
+            }
+            else
+            {
+                Transactions.Initialize();
+                Bills.Initialize();
+                Accounts.SetAccountTypeVariables();
+                Accounts.Initialize();
+            }
             Utilities.Action.Ids = 0;
             Logs.Initialize();
         }

@@ -29,6 +29,7 @@ namespace BudgetTracker
         public BudgetTrackerForm()
         {
             InitializeComponent();
+            SetUpStaticClasses();
             error = false;
             // Each load step returns as soon as it fails and sets error. FormClosing then skips
             // every write, so files that failed to load are not overwritten with partial data.
@@ -626,12 +627,12 @@ namespace BudgetTracker
         private void PopulateBillsGrid()
         {
             billGridView.Rows.Clear();
-            foreach (Bill bill in currentMonth.Bills.Values)
+            // The rows go in by due day, since Mono's DataGridView.Sort compares the cell text and
+            // never raises SortCompare, which would put the 13th before the 8th.
+            foreach (Bill bill in currentMonth.Bills.Values.OrderBy(b => b.DueDate.DayNumber))
             {
                 billGridView.Rows.Add(bill.ToGridItem());
             }
-
-            billGridView.Sort(billGridView.Columns[0], ListSortDirection.Ascending);
         }
 
         private void billGridView_SortCompare(object sender, DataGridViewSortCompareEventArgs e)
@@ -692,7 +693,7 @@ namespace BudgetTracker
             BillView billview = new BillView(ref bill);
             if (billview.ShowDialog() == DialogResult.OK)
             {
-                currentMonth.Bills.Remove(bill.Name);
+                currentMonth.Bills.Remove(name);
                 currentMonth.Bills.Add(bill.Name, bill);
                 Action action = Bills.ToAction(old, bill);
 

@@ -4,12 +4,13 @@ using System.Globalization;
 namespace Utilities
 {
     /// <summary>
-    /// A calendar day, written as month/day/year, for example 03/14/2026. The text is placed inside
-    /// lines that are split on '~', '|', '\'', '_', '-' and ':', so it holds none of them.
+    /// A calendar day, written as year/month/day, for example 2026/03/14, so that its text sorts by
+    /// date. The text is placed inside lines that are split on '~', '|', '\'', '_', '-' and ':', so
+    /// it holds none of them.
     /// </summary>
     public class Date
     {
-        private static string format = "MM/dd/yyyy";
+        private static string format = "yyyy/MM/dd";
 
         private DateTime dateTime;
 
