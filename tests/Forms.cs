@@ -21,9 +21,9 @@ namespace BudgetTracker.Tests
             _owner.GetType().GetMethod(_handler, Private).Invoke(_owner, new object[] { null, EventArgs.Empty });
         }
 
-        public static object Call(object _owner, string _method)
+        public static object Call(object _owner, string _method, params object[] _arguments)
         {
-            return _owner.GetType().GetMethod(_method, Private).Invoke(_owner, null);
+            return _owner.GetType().GetMethod(_method, Private).Invoke(_owner, _arguments);
         }
 
         /// <summary>

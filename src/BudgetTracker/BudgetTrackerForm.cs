@@ -1027,12 +1027,27 @@ namespace BudgetTracker
 
         private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            MessageBox.Show("Temporarily unavailable...", "System Message", MessageBoxButtons.OK);
+            // SettingsView edits the lists it is given, so it gets copies and Cancel changes nothing.
+            List<string> categories = new List<string>(expenseCategories);
+            List<string> accounts = Accounts.UserAccountNames;
+            Dictionary<string, string> categoryChanges;
+            Dictionary<string, string> accountChanges;
+            SettingsView settingsView = new SettingsView(ref categories, out categoryChanges, ref accounts, out accountChanges);
+            if (settingsView.ShowDialog() == DialogResult.OK)
+            {
+                ProcessCategoryChanges(categoryChanges);
+                ProcessAccountChanges(accountChanges);
+                expenseCategories = categories;
+                transactionCategoryComboBox.DataSource = expenseCategories;
+                SetMonthIndex(monthComboBox.SelectedIndex);
+            }
         }
 
         private void ProcessCategoryChanges(Dictionary<string, string> _changes)
         {
             //run through the category changes
+            // The category list is one for the whole year, so each change is made in every month.
+            foreach (MonthPlan currentMonth in yearPlan.Year)
             foreach (string s in _changes.Keys)
             {
                 // A key starting with "New Category" or "Delete Category" has its category name in
@@ -1098,7 +1113,7 @@ namespace BudgetTracker
                 switch (s.Split(':')[0])
                 {
                     case "New Account":
-                        Accounts.UserAccounts.Add(_changes[s], new Account(0, a[0], Accounts.StringToAccountType(a[1]), new Dictionary<uint, Transaction>(), new Dictionary<uint, Transaction>()));
+                        Accounts.UserAccounts.Add(a[0], new Account(0, a[0], Accounts.StringToAccountType(a[1]), new Dictionary<uint, Transaction>(), new Dictionary<uint, Transaction>()));
                         break;
                     case "Delete Account":
                         Account account = Accounts.UserAccounts[_changes[s]];
