@@ -25,7 +25,7 @@ namespace BudgetTracker.Tests
             Directory.CreateDirectory(folder);
             if (_shippedData)
             {
-                foreach (string data in new[] { "YearData", "Logs" })
+                foreach (string data in new[] { "YearData", "Logs", "Data" })
                     Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, data), Path.Combine(folder, data));
             }
             else

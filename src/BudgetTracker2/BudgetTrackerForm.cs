@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
+using BudgetTracker;
+using Utilities;
+using Month = Utilities.Months;
 
 namespace BudgetTracker2
 {
