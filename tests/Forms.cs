@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 
@@ -37,7 +38,7 @@ namespace BudgetTracker.Tests
                 guard.Interval = 2000;
                 guard.Tick += (sender, e) =>
                 {
-                    foreach (Form open in Application.OpenForms)
+                    foreach (Form open in Application.OpenForms.Cast<Form>().ToList())
                         if (open.GetType().Name == "MessageBoxForm")
                             open.Close();
                 };
