@@ -29,11 +29,6 @@ namespace BudgetTracker2.Tests
             return transaction;
         }
 
-        private static string[] Column(DataGridView _grid, string _column)
-        {
-            return _grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[_column].Value as string).ToArray();
-        }
-
         [Fact]
         public void StartOpensOnJanuaryAndTheChooserSwitchesMonths()
         {

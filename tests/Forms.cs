@@ -28,6 +28,14 @@ namespace BudgetTracker.Tests
         }
 
         /// <summary>
+        /// The text of a grid's column, row by row, without the new-row placeholder.
+        /// </summary>
+        public static string[] Column(DataGridView _grid, string _column)
+        {
+            return _grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[_column].Value as string).ToArray();
+        }
+
+        /// <summary>
         /// Builds and shows a form. A message box that a broken start would show is closed by a
         /// timer, so that the test fails on its asserts instead of waiting.
         /// </summary>
