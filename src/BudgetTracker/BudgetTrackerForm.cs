@@ -527,6 +527,7 @@ namespace BudgetTracker
             {
                 currentMonth.IncomeTransactions = transactions;
             }
+            incomeView.Dispose();
             PopulateIncomeGrid();
         }
         //budget
@@ -594,6 +595,7 @@ namespace BudgetTracker
                 currentMonth.ExpenseCategoryBudgets = budgets;
                 PopulateBudgetGrid();
             }
+            budgetView.Dispose();
         }
 
         private void importLastMonthsBudgetButton_Click(object sender, EventArgs e)
@@ -677,6 +679,7 @@ namespace BudgetTracker
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            billview.Dispose();
         }
 
         private void billEditButton_Click(object sender, EventArgs e)
@@ -702,6 +705,7 @@ namespace BudgetTracker
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            billview.Dispose();
         }
 
         private void billDeleteButton_Click(object sender, EventArgs e)
@@ -837,6 +841,7 @@ namespace BudgetTracker
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            paymentView.Dispose();
         }
 
         private void managePaymentsButton_Click(object sender, EventArgs e)
@@ -851,6 +856,7 @@ namespace BudgetTracker
             {
                 bill.Payments = payments;
             }
+            paymentView.Dispose();
 
             PopulateBillsGrid();
             PopulateExpenses();
@@ -930,6 +936,7 @@ namespace BudgetTracker
 
                 PopulateExpenses();
             }
+            tview.Dispose();
         }
 
         private void transactionEditButton_Click(object sender, EventArgs e)
@@ -976,6 +983,7 @@ namespace BudgetTracker
                 //update the expenses tab
                 PopulateExpenses();
             }
+            transactionView.Dispose();
         }
 
         private void transactionDeleteButton_Click(object sender, EventArgs e)
@@ -1041,6 +1049,7 @@ namespace BudgetTracker
                 transactionCategoryComboBox.DataSource = expenseCategories;
                 SetMonthIndex(monthComboBox.SelectedIndex);
             }
+            settingsView.Dispose();
         }
 
         private void ProcessCategoryChanges(Dictionary<string, string> _changes)
@@ -1153,6 +1162,7 @@ namespace BudgetTracker
         {
             ChangeLogView changeLogView = new ChangeLogView();
             changeLogView.ShowDialog();
+            changeLogView.Dispose();
         }
     }
 }

@@ -42,6 +42,7 @@ namespace BudgetTracker
             this.transactions.Add(transaction.Id, transaction);
             this.PopulateGrid();
          }
+         transactionView.Dispose();
       }
 
       private void editButton_Click(object sender, EventArgs e)
@@ -57,6 +58,7 @@ namespace BudgetTracker
          TransactionView transactionView = new TransactionView(ref transaction, this.categories, Accounts.AccountNames);
          if (transactionView.ShowDialog() == DialogResult.OK)
             this.PopulateGrid();
+         transactionView.Dispose();
       }
 
       private void deleteButton_Click(object sender, EventArgs e)

@@ -320,6 +320,7 @@ namespace BudgetTracker2
             BudgetView budgetView = new BudgetView(category, currentMonth.Expenses[index], ref currentMonth.budgets);
             if (budgetView.ShowDialog() == DialogResult.OK)
                 PopulateBudgetGrid();
+            budgetView.Dispose();
         }
 
         private void RefreshMonthExpenses()
@@ -364,6 +365,7 @@ namespace BudgetTracker2
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            billView.Dispose();
         }
 
         private void billEditButton_Click(object sender, EventArgs e)
@@ -386,6 +388,7 @@ namespace BudgetTracker2
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            billView.Dispose();
         }
 
         private void billDeleteButton_Click(object sender, EventArgs e)
@@ -425,6 +428,7 @@ namespace BudgetTracker2
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            transactionView.Dispose();
         }
 
         private void editPaymentButton_Click(object sender, EventArgs e)
@@ -442,6 +446,7 @@ namespace BudgetTracker2
                 PopulateBillsGrid();
                 PopulateExpenses();
             }
+            transactionView.Dispose();
         }
 
         private void deletePaymentButton_Click(object sender, EventArgs e)
@@ -489,6 +494,7 @@ namespace BudgetTracker2
                 PopulateTransactionGrid();
                 PopulateExpenses();
             }
+            transactionView.Dispose();
         }
 
         private void transactionEditButton_Click(object sender, EventArgs e)
@@ -510,6 +516,7 @@ namespace BudgetTracker2
                 PopulateTransactionGrid();
                 PopulateExpenses();
             }
+            transactionView.Dispose();
         }
 
         private void transactionDeleteButton_Click(object sender, EventArgs e)
