@@ -13,6 +13,7 @@ using static BudgetTracker.Tests.Forms;
 namespace BudgetTracker2.Tests
 {
     using BudgetTracker2Program::BudgetTracker2;
+    using BillView = BudgetTracker2Program::BudgetTracker.BillView;
 
     public class BudgetTracker2Tests
     {

@@ -1,8 +1,10 @@
 using System;
 using System.Windows.Forms;
+using BudgetTracker2;
 using Utilities;
 
-namespace BudgetTracker2
+// In BudgetTracker's namespace, so that it shares the layout of BudgetTracker's bill dialog.
+namespace BudgetTracker
 {
     public partial class BillView : Form
     {
