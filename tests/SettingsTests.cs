@@ -73,6 +73,52 @@ namespace BudgetTracker.Tests
         }
 
         [Fact]
+        public void AccountsAddedOrRenamedInTheDialogAreEditedAgainUnderTheirFirstKey()
+        {
+            using (new TestFolder(true))
+            using (BudgetTrackerForm form = Show(() => new BudgetTrackerForm()))
+            {
+                Call(form, "ProcessAccountChanges", new Dictionary<string, string> { { "New Account:1", "Visa:Credit" } });
+                List<string> categories = new List<string>(BudgetTrackerForm.expenseCategories);
+                List<string> accounts = Accounts.UserAccountNames;
+                Dictionary<string, string> categoryChanges;
+                Dictionary<string, string> accountChanges;
+                SettingsView settingsView = new SettingsView(ref categories, out categoryChanges, ref accounts, out accountChanges);
+                using (SettingsView view = Show(() => settingsView))
+                {
+                    ListBox list = Field<ListBox>(view, "accountsListBox");
+                    TextBox name = Field<TextBox>(view, "accountTextBox");
+                    ComboBox type = Field<ComboBox>(view, "accountTypeComboBox");
+                    // committed unchanged, then renamed, then renamed again
+                    string[][] renames = { new[] { "Visa", "Visa" }, new[] { "Visa", "Visa Card" }, new[] { "Visa Card", "Amex" } };
+                    foreach (string[] rename in renames)
+                    {
+                        list.SelectedItem = rename[0];
+                        Click(view, "editAccountButton_Click");
+                        Assert.Equal("Credit", type.SelectedItem);
+                        name.Text = rename[1];
+                        Click(view, "commitAccountButton_Click");
+                    }
+                    name.Text = "Cash";
+                    type.SelectedItem = "Savings";
+                    Click(view, "commitAccountButton_Click");
+                    type.SelectedItem = "Credit";
+                    list.SelectedItem = "Cash";
+                    Click(view, "editAccountButton_Click");
+                    Assert.Equal("Savings", type.SelectedItem);
+                    name.Text = "Wallet";
+                    Click(view, "commitAccountButton_Click");
+                    Click(view, "okButton_Click");
+                }
+
+                Assert.Equal(new Dictionary<string, string> { { "Visa", "Amex:Credit" }, { "New Account:1", "Wallet:Savings" } }, accountChanges);
+                Call(form, "ProcessAccountChanges", accountChanges);
+                Assert.Equal(new[] { "Amex", "Wallet" }, Accounts.UserAccountNames.OrderBy(n => n));
+                Assert.Equal(AccountType.Savings, Accounts.UserAccounts["Wallet"].AccountType);
+            }
+        }
+
+        [Fact]
         public void DeletedCategoriesOrphanTheirTransactionsAndDeletedAccountsGiveThemToTheDefaults()
         {
             using (new TestFolder(true))

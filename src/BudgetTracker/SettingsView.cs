@@ -120,6 +120,9 @@ namespace BudgetTracker
          if (this.currentCategory != null && this.StillWorkingCheck())
          {
             this.CommitCategory();
+            // A refused commit keeps the edit in progress, so the next item is not loaded.
+            if (this.currentCategory != null)
+               return;
          }
 
          string currentCategoryName = this.GetCurrentCategorySelection();
@@ -138,7 +141,7 @@ namespace BudgetTracker
          if (this.categoryUpdates.ContainsValue(currentCategoryName))
          {
             //if our category was updated before, find the original name so that we can update the dictionary properly
-            this.currentCategory = this.FindKey(currentCategoryName);
+            this.currentCategory = this.FindKey(this.categoryUpdates, currentCategoryName);
          }
          else
          {
@@ -165,9 +168,9 @@ namespace BudgetTracker
       {
          string category = this.expenseCategoryTextBox.Text;
 
-         // Duplicates are rejected before the text box is cleared, so the typed text stays in
-         // place for correction.
-         if (this.categories.Contains(category))
+         // Empty names and duplicates are rejected before the text box is cleared, so the typed
+         // text stays in place for correction.
+         if (category == "" || this.categories.Contains(category))
          {
             MessageBox.Show("Please provide a new Category", "Error", MessageBoxButtons.OK);
             return;
@@ -204,13 +207,16 @@ namespace BudgetTracker
          if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
          {
             string currentCategoryName = this.GetCurrentCategorySelection();
+            if (currentCategoryName == null)
+               return;
+
             this.categories.Remove(currentCategoryName);
             this.RefreshDataSources();
 
             if (this.categoryUpdates.ContainsValue(currentCategoryName))
             {
                //they deleted something that they were updating before
-               this.currentCategory = this.FindKey(currentCategoryName);
+               this.currentCategory = this.FindKey(this.categoryUpdates, currentCategoryName);
                this.categoryUpdates.Remove(this.currentCategory);
 
                // Keys of the form "New Category:N" are items that exist only in this session.
@@ -239,14 +245,14 @@ namespace BudgetTracker
       }
 
       /// <summary>
-      /// Returns the first key whose value equals the given name, or null if none matches. It
-      /// searches only categoryUpdates, and EditAccount and deleteAccountButton_Click also call it.
+      /// Returns the first key of the given updates whose value names the given item, or null if
+      /// none matches. Account values hold the type after the name, as "name:type".
       /// </summary>
-      private string FindKey(string _value)
+      private string FindKey(Dictionary<string, string> _updates, string _value)
       {
-         foreach (string key in this.categoryUpdates.Keys)
+         foreach (string key in _updates.Keys)
          {
-            if (this.categoryUpdates[key] == _value)
+            if (_updates[key].Split(':')[0] == _value)
             {
                return key;
             }
@@ -260,6 +266,8 @@ namespace BudgetTracker
          if (this.currentAccount != null && this.StillWorkingCheck())
          {
             this.CommitAccount();
+            if (this.currentAccount != null)
+               return;
          }
 
          string currentAccountName = this.GetCurrentAccountSelection();
@@ -271,13 +279,18 @@ namespace BudgetTracker
          this.accounts.Remove(currentAccountName);
          this.accountTextBox.Text = currentAccountName;
          // The combo box index is taken straight from the account type's enum value, so the order
-         // of Accounts.AccountTypes has to match that enum.
-         this.accountTypeComboBox.SelectedIndex = (int)Accounts.UserAccounts[currentAccountName].AccountType;
+         // of Accounts.AccountTypes has to match that enum. An account added or renamed in this
+         // session is not saved yet, and takes the type from its pending value.
+         string pendingKey = this.FindKey(this.accountUpdates, currentAccountName);
+         if (pendingKey != null)
+            this.accountTypeComboBox.SelectedItem = this.accountUpdates[pendingKey].Split(':')[1];
+         else
+            this.accountTypeComboBox.SelectedIndex = (int)Accounts.UserAccounts[currentAccountName].AccountType;
 
-         if (this.accountUpdates.ContainsValue(currentAccountName))
+         if (pendingKey != null)
          {
             //if our account was updated before, find the original name so that we can update the dictionary properly
-            this.currentAccount = this.FindKey(currentAccountName);
+            this.currentAccount = pendingKey;
          }
          else
          {
@@ -302,7 +315,7 @@ namespace BudgetTracker
       {
          string account = this.accountTextBox.Text;
 
-         if (this.accounts.Contains(account))
+         if (account == "" || this.accounts.Contains(account))
          {
             MessageBox.Show("Please provide a new Account", "Error", MessageBoxButtons.OK);
             return;
@@ -340,13 +353,16 @@ namespace BudgetTracker
          if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
          {
             string currentAccountName = this.GetCurrentAccountSelection();
+            if (currentAccountName == null)
+               return;
+
             this.accounts.Remove(currentAccountName);
             this.RefreshDataSources();
 
-            if (this.accountUpdates.ContainsValue(currentAccountName))
+            if (this.FindKey(this.accountUpdates, currentAccountName) != null)
             {
                //they deleted something that they were updating before
-               this.currentAccount = this.FindKey(currentAccountName);
+               this.currentAccount = this.FindKey(this.accountUpdates, currentAccountName);
                this.accountUpdates.Remove(this.currentAccount);
 
                // Same rule as for categories: accounts added in this session leave no delete
