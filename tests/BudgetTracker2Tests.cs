@@ -87,6 +87,9 @@ namespace BudgetTracker2.Tests
                 Assert.Equal(new[] { "150.00", "200.00", "50.00", "75.00%" }, Enumerable.Range(1, 4).Select(i => grid.Rows[2].Cells[i].Value as string));
                 // no budget leaves the difference and usage empty
                 Assert.Null(grid.Rows[1].Cells["budgetDifference"].Value);
+                // a click on the placeholder row leaves no row selected, and Edit has nothing to edit
+                grid.ClearSelection();
+                Click(form, "budgetEditButton_Click");
 
                 february.tertiaryIncome = -100;
                 Field<TabControl>(form, "tabControl").SelectedIndex = 1;

@@ -198,6 +198,9 @@ namespace BudgetTracker.Tests
                 Assert.Equal(150, Month(form, Months.April).ExpenseCategoryBudgets["Gas"]);
                 DataGridView grid = Field<DataGridView>(form, "budgetGridView");
                 Assert.Equal("$ 150.00", grid.Rows[1].Cells["budgetBudget"].Value);
+                // a click on the placeholder row leaves no row selected, and Edit has nothing to edit
+                grid.ClearSelection();
+                Click(form, "budgetEditButton_Click");
             }
         }
 
@@ -233,6 +236,9 @@ namespace BudgetTracker.Tests
                 Assert.Equal(new DateTime(2026, 11, 30), november.Bills["Rent"].DueDate.DateTime);
                 Assert.Empty(november.Bills["Rent"].Payments);
                 Assert.Equal(new[] { "8th", "30th" }, Column(Field<DataGridView>(form, "billGridView"), "billDueDate"));
+                Field<DataGridView>(form, "billGridView").ClearSelection();
+                Click(form, "billEditButton_Click");
+                Click(form, "makePaymentButton_Click");
             }
         }
 

@@ -584,7 +584,8 @@ namespace BudgetTracker
         private void budgetEditButton_Click(object sender, EventArgs e)
         {
             // The grids allow a new-row placeholder, so a count of 1 means there are no data rows.
-            if (budgetGridView.Rows.Count == 1)
+            // With the placeholder selected, or no row selected, there is nothing to edit either.
+            if (budgetGridView.Rows.Count == 1 || budgetGridView.SelectedRows.Count == 0 || budgetGridView.SelectedRows[0].IsNewRow)
                 return;
 
             string category = budgetGridView.SelectedRows[0].Cells["budgetCategory"].Value as string;
@@ -684,7 +685,7 @@ namespace BudgetTracker
 
         private void billEditButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             string name = billGridView.SelectedRows[0].Cells["billName"].Value as string;
@@ -710,7 +711,7 @@ namespace BudgetTracker
 
         private void billDeleteButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -822,7 +823,7 @@ namespace BudgetTracker
 
         private void makePaymentButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             Bill bill = FindBill();
@@ -846,7 +847,7 @@ namespace BudgetTracker
 
         private void managePaymentsButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             Bill bill = FindBill();
@@ -942,7 +943,7 @@ namespace BudgetTracker
         private void transactionEditButton_Click(object sender, EventArgs e)
         {
             //if grid is empty return
-            if (transactionGridView.Rows.Count == 1)
+            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
                 return;
 
             //pull the transaction number from the grit
@@ -989,7 +990,7 @@ namespace BudgetTracker
         private void transactionDeleteButton_Click(object sender, EventArgs e)
         {
             //if grid is empty return
-            if (transactionGridView.Rows.Count == 1)
+            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)

@@ -308,7 +308,12 @@ namespace BudgetTracker2
 
         private void budgetEditButton_Click(object sender, EventArgs e)
         {
-            // The category is matched by its name text. If no name matches, index stays -1.
+            // The placeholder new row holds no category, or is left unselected under Mono.
+            if (budgetGridView.SelectedRows.Count == 0 || budgetGridView.SelectedRows[0].IsNewRow)
+                return;
+
+            // The category is matched by its name text. Each data row holds one of the
+            // categories, so index is always found.
             string category = budgetGridView.SelectedRows[0].Cells["budgetCategory"].Value as string;
             int index = -1;
             for (int i = 0; i < Ledgers.transactionCategories.Length; ++i)
@@ -371,8 +376,8 @@ namespace BudgetTracker2
         private void billEditButton_Click(object sender, EventArgs e)
         {
             // A count of 1 means the grid holds only the placeholder new row, so there is no bill
-            // to act on.
-            if (billGridView.Rows.Count == 1)
+            // to act on. Nor is there with the placeholder selected, or no row selected.
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             string billName = billGridView.SelectedRows[0].Cells["billName"].Value as string;
@@ -393,7 +398,7 @@ namespace BudgetTracker2
 
         private void billDeleteButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -407,7 +412,7 @@ namespace BudgetTracker2
 
         private void payBillButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             Bill bill = FindBill();
@@ -433,7 +438,7 @@ namespace BudgetTracker2
 
         private void editPaymentButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1)
+            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
                 return;
 
             Bill bill = FindBill();
@@ -499,7 +504,7 @@ namespace BudgetTracker2
 
         private void transactionEditButton_Click(object sender, EventArgs e)
         {
-            if (transactionGridView.Rows.Count == 1)
+            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
                 return;
 
             string id = transactionGridView.SelectedRows[0].Cells["transactionId"].Value as string;
@@ -521,7 +526,7 @@ namespace BudgetTracker2
 
         private void transactionDeleteButton_Click(object sender, EventArgs e)
         {
-            if (transactionGridView.Rows.Count == 1)
+            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
