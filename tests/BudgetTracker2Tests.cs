@@ -108,7 +108,7 @@ namespace BudgetTracker2.Tests
             {
                 Bill rent = new Bill();
                 Bill given = rent;
-                using (BillView view = Show(() => new BillView(ref given)))
+                using (BillView view = Show(() => new BillView(ref given, Year(form)[0].Bills)))
                 {
                     Field<TextBox>(view, "nameTextBox").Text = "Rent";
                     Field<TextBox>(view, "amountTextBox").Text = "900";

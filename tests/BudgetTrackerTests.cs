@@ -212,7 +212,7 @@ namespace BudgetTracker.Tests
             {
                 Bill rent = new Bill();
                 Bill given = rent;
-                using (BillView view = Show(() => new BillView(ref given)))
+                using (BillView view = Show(() => new BillView(ref given, Month(form, Months.October).Bills)))
                 {
                     Field<TextBox>(view, "nameTextBox").Text = "Rent";
                     Field<TextBox>(view, "amountTextBox").Text = "900";

@@ -668,7 +668,7 @@ namespace BudgetTracker
         {
             Bill bill = new Bill();
 
-            BillView billview = new BillView(ref bill);
+            BillView billview = new BillView(ref bill, currentMonth.Bills);
             if (billview.ShowDialog() == DialogResult.OK)
             {
                 currentMonth.Bills.Add(bill.Name, bill);
@@ -694,7 +694,7 @@ namespace BudgetTracker
             // can record both the old and the new state.
             Bill old = new Bill(bill);
 
-            BillView billview = new BillView(ref bill);
+            BillView billview = new BillView(ref bill, currentMonth.Bills);
             if (billview.ShowDialog() == DialogResult.OK)
             {
                 currentMonth.Bills.Remove(name);

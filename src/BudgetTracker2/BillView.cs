@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Windows.Forms;
 using BudgetTracker2;
 using Utilities;
@@ -9,16 +10,19 @@ namespace BudgetTracker
     public partial class BillView : Form
     {
         private Bill bill;
+        private Dictionary<string, Bill> bills;
 
         /// <summary>
         /// OK writes the name, the amount and the due date into the bill it was given, which
-        /// keeps its payment; Cancel leaves it as it was.
+        /// keeps its payment; Cancel leaves it as it was. The bills are the month's, whose names no
+        /// other bill may take.
         /// </summary>
-        public BillView(ref Bill _bill)
+        public BillView(ref Bill _bill, Dictionary<string, Bill> _bills)
         {
             InitializeComponent();
 
             bill = _bill;
+            bills = _bills;
             nameTextBox.Text = _bill.name;
             amountTextBox.Text = _bill.amount.ToString("n2");
             dueDatePicker.Value = _bill.dueDate.DateTime;
@@ -31,6 +35,13 @@ namespace BudgetTracker
             if (!decimal.TryParse(amountTextBox.Text, out amount))
             {
                 MessageBox.Show("Please enter numeric value", "Error", MessageBoxButtons.OK);
+                return;
+            }
+
+            // So does the name of another bill, as the month keeps its bills by name.
+            if (bills.ContainsKey(nameTextBox.Text) && bills[nameTextBox.Text] != bill)
+            {
+                MessageBox.Show("Please provide a new Bill name", "Error", MessageBoxButtons.OK);
                 return;
             }
 

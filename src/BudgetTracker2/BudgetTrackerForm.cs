@@ -361,11 +361,11 @@ namespace BudgetTracker2
         private void billAddButton_Click(object sender, EventArgs e)
         {
             Bill bill = new Bill();
-            BillView billView = new BillView(ref bill);
+            BillView billView = new BillView(ref bill, currentMonth.Bills);
             if (billView.ShowDialog() == DialogResult.OK)
             {
-                // Bills are keyed by name, and Dictionary.Add throws if the name is already
-                // present.
+                // Bills are keyed by name, and BillView refuses a name that another bill of the
+                // month already has.
                 currentMonth.Bills.Add(bill.name, bill);
                 PopulateBillsGrid();
                 PopulateExpenses();
@@ -382,7 +382,7 @@ namespace BudgetTracker2
 
             string billName = billGridView.SelectedRows[0].Cells["billName"].Value as string;
             Bill bill = FindBill();
-            BillView billView = new BillView(ref bill);
+            BillView billView = new BillView(ref bill, currentMonth.Bills);
 
             if (billView.ShowDialog() == DialogResult.OK)
             {
