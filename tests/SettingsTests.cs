@@ -73,7 +73,7 @@ namespace BudgetTracker.Tests
         }
 
         [Fact]
-        public void AccountsAddedOrRenamedInTheDialogAreEditedAgainUnderTheirFirstKey()
+        public void ItemsChangedInTheDialogAreEditedAgainUnderTheirFirstKeyAndAnOpenEditChangesNothing()
         {
             using (new TestFolder(true))
             using (BudgetTrackerForm form = Show(() => new BudgetTrackerForm()))
@@ -108,8 +108,14 @@ namespace BudgetTracker.Tests
                     Assert.Equal("Savings", type.SelectedItem);
                     name.Text = "Wallet";
                     Click(view, "commitAccountButton_Click");
+                    Field<ListBox>(view, "expenseCategoriesListBox").SelectedItem = "Gas";
+                    Click(view, "editCategoryButton_Click");
+                    Field<TextBox>(view, "expenseCategoryTextBox").Text = "";
                     Click(view, "okButton_Click");
                 }
+
+                Assert.Empty(categoryChanges);
+                Assert.Contains("Gas", categories);
 
                 Assert.Equal(new Dictionary<string, string> { { "Visa", "Amex:Credit" }, { "New Account:1", "Wallet:Savings" } }, accountChanges);
                 Call(form, "ProcessAccountChanges", accountChanges);

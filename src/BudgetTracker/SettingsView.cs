@@ -101,9 +101,12 @@ namespace BudgetTracker
       private void CloseView(DialogResult _result)
       {
          // Only text left in an edit box counts as unsaved. Committed changes already sit in the
-         // update dictionaries that are handed back to the caller.
+         // update dictionaries that are handed back to the caller, and an item still being edited
+         // goes back as it was.
          if (this.expenseCategoryTextBox.Text == "" && this.accountTextBox.Text == "")
          {
+            this.DropEdit(this.categoryUpdates, this.categories, ref this.currentCategory);
+            this.DropEdit(this.accountUpdates, this.accounts, ref this.currentAccount);
             this.DialogResult = _result;
             return;
          }
@@ -111,6 +114,8 @@ namespace BudgetTracker
          // Answering No or Cancel leaves DialogResult unset, so the form stays open.
          if (MessageBox.Show("Are you sure? There are unsaved changes...", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
          {
+            this.DropEdit(this.categoryUpdates, this.categories, ref this.currentCategory);
+            this.DropEdit(this.accountUpdates, this.accounts, ref this.currentAccount);
             this.DialogResult = _result;
          }
       }
@@ -124,6 +129,7 @@ namespace BudgetTracker
             if (this.currentCategory != null)
                return;
          }
+         this.DropEdit(this.categoryUpdates, this.categories, ref this.currentCategory);
 
          string currentCategoryName = this.GetCurrentCategorySelection();
          if (currentCategoryName == null)
@@ -146,7 +152,7 @@ namespace BudgetTracker
          else
          {
             // An empty value marks an item taken out for editing but not yet committed;
-            // CommitCategory overwrites it through the ContainsKey branch.
+            // CommitCategory overwrites it through the ContainsKey branch, and DropEdit removes it.
             this.categoryUpdates.Add(currentCategoryName, "");
             this.currentCategory = currentCategoryName;
          }
@@ -269,6 +275,7 @@ namespace BudgetTracker
             if (this.currentAccount != null)
                return;
          }
+         this.DropEdit(this.accountUpdates, this.accounts, ref this.currentAccount);
 
          string currentAccountName = this.GetCurrentAccountSelection();
          if (currentAccountName == null)
@@ -402,9 +409,29 @@ namespace BudgetTracker
       }
 
       /// <summary>
+      /// Puts an item taken out for editing back into its list as it was, when its edit is dropped.
+      /// A pending entry with an empty value was made only for that edit, and is removed.
+      /// </summary>
+      private void DropEdit(Dictionary<string, string> _updates, List<string> _items, ref string _current)
+      {
+         if (_current == null)
+            return;
+
+         string name = _updates[_current].Split(':')[0];
+         if (name == "")
+         {
+            name = _current;
+            _updates.Remove(_current);
+         }
+
+         // The caller refreshes the list boxes, as a refresh here would lose the selection.
+         _items.Add(name);
+         _current = null;
+      }
+
+      /// <summary>
       /// A Yes answer commits the edit in progress before another item is loaded. A No answer drops
-      /// the typed text, but the item stays removed from the list and its pending entry keeps an
-      /// empty value.
+      /// the typed text, and the item goes back into its list as it was.
       /// </summary>
       private bool StillWorkingCheck()
       {
