@@ -27,6 +27,18 @@ namespace BudgetTracker.Tests
             return transaction;
         }
 
+        /// <summary>
+        /// Opens Settings on copies of the lists, as File > Settings does.
+        /// </summary>
+        private static SettingsView OpenSettings(out List<string> _categories, out Dictionary<string, string> _categoryChanges,
+                                                 out List<string> _accounts, out Dictionary<string, string> _accountChanges)
+        {
+            _categories = new List<string>(BudgetTrackerForm.expenseCategories);
+            _accounts = Accounts.UserAccountNames;
+            SettingsView view = new SettingsView(ref _categories, out _categoryChanges, ref _accounts, out _accountChanges);
+            return Show(() => view);
+        }
+
         [Fact]
         public void SettingsChangesApplyToEveryMonth()
         {
@@ -35,12 +47,9 @@ namespace BudgetTracker.Tests
             {
                 Transaction fuel = Spend(Year(form)[(int)Months.March], "Gas", Accounts.DefaultOutboundAccount);
 
-                List<string> categories = new List<string>(BudgetTrackerForm.expenseCategories);
-                List<string> accounts = Accounts.UserAccountNames;
-                Dictionary<string, string> categoryChanges;
-                Dictionary<string, string> accountChanges;
-                SettingsView settingsView = new SettingsView(ref categories, out categoryChanges, ref accounts, out accountChanges);
-                using (SettingsView view = Show(() => settingsView))
+                List<string> categories, accounts;
+                Dictionary<string, string> categoryChanges, accountChanges;
+                using (SettingsView view = OpenSettings(out categories, out categoryChanges, out accounts, out accountChanges))
                 {
                     Field<TextBox>(view, "expenseCategoryTextBox").Text = "Dining";
                     Click(view, "commitCategoryButton_Click");
@@ -79,12 +88,9 @@ namespace BudgetTracker.Tests
             using (BudgetTrackerForm form = Show(() => new BudgetTrackerForm()))
             {
                 Call(form, "ProcessAccountChanges", new Dictionary<string, string> { { "New Account:1", "Visa:Credit" } });
-                List<string> categories = new List<string>(BudgetTrackerForm.expenseCategories);
-                List<string> accounts = Accounts.UserAccountNames;
-                Dictionary<string, string> categoryChanges;
-                Dictionary<string, string> accountChanges;
-                SettingsView settingsView = new SettingsView(ref categories, out categoryChanges, ref accounts, out accountChanges);
-                using (SettingsView view = Show(() => settingsView))
+                List<string> categories, accounts;
+                Dictionary<string, string> categoryChanges, accountChanges;
+                using (SettingsView view = OpenSettings(out categories, out categoryChanges, out accounts, out accountChanges))
                 {
                     ListBox list = Field<ListBox>(view, "accountsListBox");
                     TextBox name = Field<TextBox>(view, "accountTextBox");
