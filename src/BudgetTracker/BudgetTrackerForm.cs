@@ -584,8 +584,8 @@ namespace BudgetTracker
         private void budgetEditButton_Click(object sender, EventArgs e)
         {
             // The grids allow a new-row placeholder, so a count of 1 means there are no data rows.
-            // With the placeholder selected, or no row selected, there is nothing to edit either.
-            if (budgetGridView.Rows.Count == 1 || budgetGridView.SelectedRows.Count == 0 || budgetGridView.SelectedRows[0].IsNewRow)
+            // With no row selected, there is nothing to edit either.
+            if (budgetGridView.Rows.Count == 1 || NoRowSelected(budgetGridView))
                 return;
 
             string category = budgetGridView.SelectedRows[0].Cells["budgetCategory"].Value as string;
@@ -685,7 +685,7 @@ namespace BudgetTracker
 
         private void billEditButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             string name = billGridView.SelectedRows[0].Cells["billName"].Value as string;
@@ -711,7 +711,7 @@ namespace BudgetTracker
 
         private void billDeleteButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -823,7 +823,7 @@ namespace BudgetTracker
 
         private void makePaymentButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             Bill bill = FindBill();
@@ -847,7 +847,7 @@ namespace BudgetTracker
 
         private void managePaymentsButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             Bill bill = FindBill();
@@ -943,7 +943,7 @@ namespace BudgetTracker
         private void transactionEditButton_Click(object sender, EventArgs e)
         {
             //if grid is empty return
-            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
+            if (transactionGridView.Rows.Count == 1 || NoRowSelected(transactionGridView))
                 return;
 
             //pull the transaction number from the grit
@@ -990,7 +990,7 @@ namespace BudgetTracker
         private void transactionDeleteButton_Click(object sender, EventArgs e)
         {
             //if grid is empty return
-            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
+            if (transactionGridView.Rows.Count == 1 || NoRowSelected(transactionGridView))
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -1019,6 +1019,15 @@ namespace BudgetTracker
         }
 
         // helper functions
+
+        /// <summary>
+        /// A click on a grid's new-row placeholder selects it, or under Mono leaves no row
+        /// selected; either way there is no row to act on.
+        /// </summary>
+        private static bool NoRowSelected(DataGridView _grid)
+        {
+            return _grid.SelectedRows.Count == 0 || _grid.SelectedRows[0].IsNewRow;
+        }
 
         private MonthPlan LastMonth()
         {

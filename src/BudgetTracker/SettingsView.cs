@@ -285,22 +285,21 @@ namespace BudgetTracker
 
          this.accounts.Remove(currentAccountName);
          this.accountTextBox.Text = currentAccountName;
-         // The combo box index is taken straight from the account type's enum value, so the order
-         // of Accounts.AccountTypes has to match that enum. An account added or renamed in this
-         // session is not saved yet, and takes the type from its pending value.
-         string pendingKey = this.FindKey(this.accountUpdates, currentAccountName);
-         if (pendingKey != null)
-            this.accountTypeComboBox.SelectedItem = this.accountUpdates[pendingKey].Split(':')[1];
-         else
-            this.accountTypeComboBox.SelectedIndex = (int)Accounts.UserAccounts[currentAccountName].AccountType;
 
+         string pendingKey = this.FindKey(this.accountUpdates, currentAccountName);
          if (pendingKey != null)
          {
             //if our account was updated before, find the original name so that we can update the dictionary properly
             this.currentAccount = pendingKey;
+            // An account added or renamed in this session is not saved yet, and takes the type
+            // from its pending value.
+            this.accountTypeComboBox.SelectedItem = this.accountUpdates[pendingKey].Split(':')[1];
          }
          else
          {
+            // The combo box index is taken straight from the account type's enum value, so the
+            // order of Accounts.AccountTypes has to match that enum.
+            this.accountTypeComboBox.SelectedIndex = (int)Accounts.UserAccounts[currentAccountName].AccountType;
             this.accountUpdates.Add(currentAccountName, "");
             this.currentAccount = currentAccountName;
          }

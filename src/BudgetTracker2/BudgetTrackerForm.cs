@@ -308,8 +308,8 @@ namespace BudgetTracker2
 
         private void budgetEditButton_Click(object sender, EventArgs e)
         {
-            // The placeholder new row holds no category, or is left unselected under Mono.
-            if (budgetGridView.SelectedRows.Count == 0 || budgetGridView.SelectedRows[0].IsNewRow)
+            // The placeholder new row holds no category.
+            if (NoRowSelected(budgetGridView))
                 return;
 
             // The category is matched by its name text. Each data row holds one of the
@@ -376,8 +376,8 @@ namespace BudgetTracker2
         private void billEditButton_Click(object sender, EventArgs e)
         {
             // A count of 1 means the grid holds only the placeholder new row, so there is no bill
-            // to act on. Nor is there with the placeholder selected, or no row selected.
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            // to act on. Nor is there when no row is selected.
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             string billName = billGridView.SelectedRows[0].Cells["billName"].Value as string;
@@ -398,7 +398,7 @@ namespace BudgetTracker2
 
         private void billDeleteButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
@@ -412,7 +412,7 @@ namespace BudgetTracker2
 
         private void payBillButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             Bill bill = FindBill();
@@ -438,7 +438,7 @@ namespace BudgetTracker2
 
         private void editPaymentButton_Click(object sender, EventArgs e)
         {
-            if (billGridView.Rows.Count == 1 || billGridView.SelectedRows.Count == 0 || billGridView.SelectedRows[0].IsNewRow)
+            if (billGridView.Rows.Count == 1 || NoRowSelected(billGridView))
                 return;
 
             Bill bill = FindBill();
@@ -457,6 +457,15 @@ namespace BudgetTracker2
         private void deletePaymentButton_Click(object sender, EventArgs e)
         {
             NotImplementedYet();
+        }
+
+        /// <summary>
+        /// A click on a grid's new-row placeholder selects it, or under Mono leaves no row
+        /// selected; either way there is no row to act on.
+        /// </summary>
+        private static bool NoRowSelected(DataGridView _grid)
+        {
+            return _grid.SelectedRows.Count == 0 || _grid.SelectedRows[0].IsNewRow;
         }
 
         private Bill FindBill()
@@ -504,7 +513,7 @@ namespace BudgetTracker2
 
         private void transactionEditButton_Click(object sender, EventArgs e)
         {
-            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
+            if (transactionGridView.Rows.Count == 1 || NoRowSelected(transactionGridView))
                 return;
 
             string id = transactionGridView.SelectedRows[0].Cells["transactionId"].Value as string;
@@ -526,7 +535,7 @@ namespace BudgetTracker2
 
         private void transactionDeleteButton_Click(object sender, EventArgs e)
         {
-            if (transactionGridView.Rows.Count == 1 || transactionGridView.SelectedRows.Count == 0 || transactionGridView.SelectedRows[0].IsNewRow)
+            if (transactionGridView.Rows.Count == 1 || NoRowSelected(transactionGridView))
                 return;
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
