@@ -78,15 +78,15 @@ namespace Ledger
             inboundTransactions = _inboundTransactions;
             outboundTransactions = _outboundTransactions;
 
-            decimal _balance2 = default(decimal);
+            decimal _computedBalance = 0;
 
             foreach (Transaction t in inboundTransactions.Values)
-                _balance2 += t.Amount;
+                _computedBalance += t.Amount;
             foreach (Transaction t in outboundTransactions.Values)
-                _balance2 -= t.Amount;
+                _computedBalance -= t.Amount;
 
-            if (balance != _balance2)
-                balance = _balance2;
+            if (balance != _computedBalance)
+                balance = _computedBalance;
         }
 
         /// <summary>

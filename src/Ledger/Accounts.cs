@@ -103,7 +103,7 @@ namespace Ledger
         /// </summary>
         public static void SetAccountTypeVariables()
         {
-            accountTypes = new string[3];
+            accountTypes = new string[(int)AccountType.ERROR];
 
             for (int i = 0; i < accountTypes.Length; i++)
                 AccountTypes[i] = ((AccountType)i).ToString();

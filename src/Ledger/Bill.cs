@@ -74,7 +74,7 @@ namespace Ledger
             get
             {
                 // Sums the amounts of every payment; an empty payment set gives 0.
-                decimal total = new decimal();
+                decimal total = 0;
 
                 foreach (Transaction transaction in this.payments.Values) total += transaction.Amount;
 

@@ -32,7 +32,7 @@ namespace Ledger
         {
             get
             {
-                decimal _incomeTotal = default(decimal);
+                decimal _incomeTotal = 0;
 
                 foreach (Transaction t in incomeTransactions.Values)
                 {
@@ -51,7 +51,7 @@ namespace Ledger
         {
             get
             {
-                decimal expenseTotal = default(decimal);
+                decimal expenseTotal = 0;
                 
                 foreach (decimal amount in expenseCategoryTotals.Values)
                 {
@@ -69,7 +69,7 @@ namespace Ledger
         {
             get
             {
-                decimal _billsTotal = default(decimal);
+                decimal _billsTotal = 0;
                 foreach (Bill _bill in bills.Values)
                 {
                     foreach (Transaction _transaction in _bill.Payments.Values)
@@ -197,11 +197,8 @@ namespace Ledger
         /// </summary>
         public void AddTransaction(Transaction _transaction)
         {
-            if (_transaction.Category == "")
-            {
-            } else {
+            if (_transaction.Category != "")
                 expenseCategoryTransactions[_transaction.Category].Add(_transaction.Id, _transaction);
-            }
         }
 
         private void AddExpenseCategory(string _category)

@@ -145,16 +145,16 @@ namespace Utilities
         {
             string[] _actionData = _action.Split(Change.Delimiter);//--> splits the action from the changes
 
-            string[] _action2 = _actionData[0].Split(Delimiter);//--> splits the action data
+            string[] _header = _actionData[0].Split(Delimiter);//--> splits the action data
 
-            user = _action2[0];
-            actionType = Logs.StringToActionType(_action2[1]);
-            objectType = _action2[2];
-            objectId = _action2[3];
+            user = _header[0];
+            actionType = Logs.StringToActionType(_header[1]);
+            objectType = _header[2];
+            objectId = _header[3];
             // DateTime.Parse uses the current culture, so a log written under another culture may
             // fail to parse.
-            dateTime = DateTime.Parse(_action2[4]);
-            id = ulong.Parse(_action2[5]);
+            dateTime = DateTime.Parse(_header[4]);
+            id = ulong.Parse(_header[5]);
 
             changes = new Dictionary<string, Change>();
             for (int i = 1; i < _actionData.Length; i++)

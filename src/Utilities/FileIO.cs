@@ -161,9 +161,7 @@ namespace Utilities
         /// </summary>
         public static void WriteMonth(MonthPlan _month)
         {
-            StreamWriter _file = File.CreateText(MonthFilePath(_month.Month.ToString()));
-
-            try
+            using (StreamWriter _file = File.CreateText(MonthFilePath(_month.Month.ToString())))
             {
                 _file.WriteLine("Income Transactions" + delimiter + _month.IncomeTransactions.Count);
                 foreach (Transaction _transaction in _month.IncomeTransactions.Values)
@@ -190,11 +188,6 @@ namespace Utilities
                 {
                     _file.WriteLine(_bill.ToLineItem());
                 }
-            }
-            finally
-            {
-                if (_file != null)
-                    _file.Dispose();
             }
         }
 

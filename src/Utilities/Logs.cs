@@ -106,7 +106,7 @@ namespace Utilities
         /// </summary>
         public static ActionType StringToActionType(string _actionType)
         {
-            for (int i = 0; i < 3; i++)
+            for (int i = 0; i < (int)ActionType.ERROR; i++)
             {
                 if (((ActionType)i).ToString() == _actionType)
                 {
