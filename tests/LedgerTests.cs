@@ -181,7 +181,7 @@ namespace BudgetTracker.Tests
             // before January of the next
             string december = Dates.GridItem(new Date(new DateTime(2025, 12, 1)));
             string january = Dates.GridItem(new Date(new DateTime(2026, 1, 5)));
-            Assert.True(Dates.FromGritItem(december) < Dates.FromGritItem(january));
+            Assert.True(Dates.FromGridItem(december) < Dates.FromGridItem(january));
             Assert.True(string.CompareOrdinal(december, january) < 0);
         }
 

@@ -290,11 +290,11 @@ namespace BudgetTracker
             // default outbound account, and the rest are user accounts. A file with fewer than two
             // entries throws here.
             Account defaultAccount = accounts[0];
-            Account defualtOutboundAccount = accounts[1];
+            Account defaultOutboundAccount = accounts[1];
             Dictionary<string, Account> userAccounts = new Dictionary<string, Account>();
             for (int i = 2; i < accounts.Count; i++)
                 userAccounts.Add(accounts[i].Name, accounts[i]);
-            Accounts.Initialize(defaultAccount, defualtOutboundAccount, userAccounts);
+            Accounts.Initialize(defaultAccount, defaultOutboundAccount, userAccounts);
         }
 
         /// <summary>
@@ -743,13 +743,13 @@ namespace BudgetTracker
                 if (!currentMonth.Bills.ContainsKey(bill.Name))
                 {
                     //copy the old bill
-                    Bill demo = new Bill(bill);
+                    Bill newBill = new Bill(bill);
 
                     //determine and set the day
-                    int day = demo.DueDate.DayNumber;
+                    int day = newBill.DueDate.DayNumber;
 
                     //determine the proper month to add the bill to
-                    int month = demo.DueDate.DateTime.Month + 1;
+                    int month = newBill.DueDate.DateTime.Month + 1;
                     // December moves to January, but the year is taken unchanged from the source
                     // bill.
                     if (month == 13)
@@ -797,24 +797,24 @@ namespace BudgetTracker
                     }
 
                     //set the new date
-                    demo.DueDate = new Date(new DateTime(bill.DueDate.YearNumber, month, day));
+                    newBill.DueDate = new Date(new DateTime(bill.DueDate.YearNumber, month, day));
 
                     //assign the bill
-                    currentMonth.Bills.Add(bill.Name, demo);
+                    currentMonth.Bills.Add(bill.Name, newBill);
 
                     //serialize it into the change log
-                    Logs.CurrentLog.AddAction(Bills.ToAction(null, demo));
+                    Logs.CurrentLog.AddAction(Bills.ToAction(null, newBill));
                 }
                 else
                 {
                     //serialize the old bill into the change log
-                    Bill demo = new Bill(currentMonth.Bills[bill.Name]);
+                    Bill oldBill = new Bill(currentMonth.Bills[bill.Name]);
 
                     //update the amount
                     currentMonth.Bills[bill.Name].Amount = bill.Amount;
 
                     //serialize it into the change log
-                    Logs.CurrentLog.AddAction(Bills.ToAction(demo, currentMonth.Bills[bill.Name]));
+                    Logs.CurrentLog.AddAction(Bills.ToAction(oldBill, currentMonth.Bills[bill.Name]));
                 }
             }
 
@@ -902,7 +902,7 @@ namespace BudgetTracker
             if (e.Column.Index == 0)
             {
                 // Dates are compared as parsed values instead of as text.
-                e.SortResult = Dates.FromGritItem(e.CellValue1 as string).CompareTo(Dates.FromGritItem(e.CellValue2 as string));
+                e.SortResult = Dates.FromGridItem(e.CellValue1 as string).CompareTo(Dates.FromGridItem(e.CellValue2 as string));
                 e.Handled = true;
             }
         }
@@ -946,7 +946,7 @@ namespace BudgetTracker
             if (transactionGridView.Rows.Count == 1 || NoRowSelected(transactionGridView))
                 return;
 
-            //pull the transaction number from the grit
+            //pull the transaction number from the grid
             uint transactionNo = uint.Parse(transactionGridView.SelectedRows[0].Cells["transactionId"].Value as string);
             string category = transactionCategoryComboBox.SelectedItem as string;
             Transaction current = currentMonth.ExpenseCategoryTransactions[category][transactionNo];
@@ -995,7 +995,7 @@ namespace BudgetTracker
 
             if (MessageBox.Show("Are you sure?", "System Message", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
             {
-                //pull the transaction number from the grit
+                //pull the transaction number from the grid
                 uint transactionNo = uint.Parse(transactionGridView.SelectedRows[0].Cells["transactionId"].Value as string);
                 string category = transactionCategoryComboBox.SelectedItem as string;
                 Transaction transaction = currentMonth.ExpenseCategoryTransactions[category][transactionNo];
@@ -1086,9 +1086,9 @@ namespace BudgetTracker
                         //update the in memory budgets
                         currentMonth.ExpenseCategoryBudgets.Remove(_changes[s]);
                         //update the in memory transactions
-                        Dictionary<uint, Transaction> transactions1 = currentMonth.ExpenseCategoryTransactions[_changes[s]];
+                        Dictionary<uint, Transaction> deletedTransactions = currentMonth.ExpenseCategoryTransactions[_changes[s]];
                         //move the transactions into the orphaned transations
-                        foreach (Transaction transaction in transactions1.Values)
+                        foreach (Transaction transaction in deletedTransactions.Values)
                             Transactions.OrphanedTransactions.Add(transaction.Id, transaction);
                         currentMonth.ExpenseCategoryTransactions.Remove(_changes[s]);
                         //update the in memory sums
@@ -1099,9 +1099,9 @@ namespace BudgetTracker
                         decimal budget = currentMonth.ExpenseCategoryBudgets[s];
                         currentMonth.ExpenseCategoryBudgets.Remove(s);
                         //update the in memory transactions
-                        Dictionary<uint, Transaction> transactions2 = currentMonth.ExpenseCategoryTransactions[s];
+                        Dictionary<uint, Transaction> renamedTransactions = currentMonth.ExpenseCategoryTransactions[s];
                         //update the transactions by setting them to the new category
-                        foreach (Transaction transaction in transactions2.Values)
+                        foreach (Transaction transaction in renamedTransactions.Values)
                             transaction.Category = _changes[s];
                         //mave the transactions across list
                         currentMonth.ExpenseCategoryTransactions.Remove(s);
@@ -1113,7 +1113,7 @@ namespace BudgetTracker
                         //update the in memory budgets
                         currentMonth.ExpenseCategoryBudgets.Add(_changes[s], budget);
                         //update the in memory transactions
-                        currentMonth.ExpenseCategoryTransactions.Add(_changes[s], transactions2);
+                        currentMonth.ExpenseCategoryTransactions.Add(_changes[s], renamedTransactions);
                         //update the in memory sums
                         currentMonth.ExpenseCategoryTotals.Add(_changes[s], value);
                         break;
@@ -1128,41 +1128,41 @@ namespace BudgetTracker
             {
                 // Values have the form "name:type". They are only split into those parts for the
                 // new-account and rename cases.
-                string[] a = _changes[s].Split(':');
+                string[] nameAndType = _changes[s].Split(':');
                 switch (s.Split(':')[0])
                 {
                     case "New Account":
-                        Accounts.UserAccounts.Add(a[0], new Account(0, a[0], Accounts.StringToAccountType(a[1]), new Dictionary<uint, Transaction>(), new Dictionary<uint, Transaction>()));
+                        Accounts.UserAccounts.Add(nameAndType[0], new Account(0, nameAndType[0], Accounts.StringToAccountType(nameAndType[1]), new Dictionary<uint, Transaction>(), new Dictionary<uint, Transaction>()));
                         break;
                     case "Delete Account":
                         Account account = Accounts.UserAccounts[_changes[s]];
                         //handle inbound transactions
-                        List<Transaction> tempList1 = new List<Transaction>();
+                        List<Transaction> inbound = new List<Transaction>();
                         foreach (Transaction t in account.InboundTransactions.Values)
-                            tempList1.Add(t);
+                            inbound.Add(t);
 
-                        for (int i = 0; i < tempList1.Count; i++)
-                            tempList1[i].ToAccount = Accounts.DefaultAccount;
+                        for (int i = 0; i < inbound.Count; i++)
+                            inbound[i].ToAccount = Accounts.DefaultAccount;
 
                         //handle outbound transactions
-                        List<Transaction> tempList2 = new List<Transaction>();
+                        List<Transaction> outbound = new List<Transaction>();
                         foreach (Transaction t in account.OutboundTransactions.Values)
-                            tempList2.Add(t);
+                            outbound.Add(t);
 
-                        for (int i = 0; i < tempList2.Count; i++)
-                            tempList2[i].FromAccount = Accounts.DefaultOutboundAccount;
+                        for (int i = 0; i < outbound.Count; i++)
+                            outbound[i].FromAccount = Accounts.DefaultOutboundAccount;
 
                         Accounts.UserAccounts.Remove(account.Name);
                         break;
                     default:
                         //rename and change details
-                        Account account2 = Accounts.UserAccounts[s];
-                        account2.Name = a[0];
-                        account2.AccountType = Accounts.StringToAccountType(a[1]);
+                        Account renamedAccount = Accounts.UserAccounts[s];
+                        renamedAccount.Name = nameAndType[0];
+                        renamedAccount.AccountType = Accounts.StringToAccountType(nameAndType[1]);
                         // The dictionary key must follow the new name, so the entry is removed
                         // under the old key and added under the new one.
                         Accounts.UserAccounts.Remove(s);
-                        Accounts.UserAccounts.Add(account2.Name, account2);
+                        Accounts.UserAccounts.Add(renamedAccount.Name, renamedAccount);
                         break;
                 }
             }

@@ -44,7 +44,7 @@ namespace Utilities
             return _date.ToString();
         }
 
-        public static DateTime FromGritItem(string _gridItem)
+        public static DateTime FromGridItem(string _gridItem)
         {
             return new Date(_gridItem).DateTime;
         }
