@@ -365,10 +365,11 @@ namespace BudgetTracker
             this.accounts.Remove(currentAccountName);
             this.RefreshDataSources();
 
-            if (this.FindKey(this.accountUpdates, currentAccountName) != null)
+            string pendingKey = this.FindKey(this.accountUpdates, currentAccountName);
+            if (pendingKey != null)
             {
                //they deleted something that they were updating before
-               this.currentAccount = this.FindKey(this.accountUpdates, currentAccountName);
+               this.currentAccount = pendingKey;
                this.accountUpdates.Remove(this.currentAccount);
 
                // Same rule as for categories: accounts added in this session leave no delete
